@@ -1,9 +1,10 @@
 #pragma warning disable
 
 using System;
+using System.Reflection;
 
 /// <summary>
-/// Field kinds and attribute of the blocks translated from the PLC language.
+/// Field kinds, attribute and set-up of the blocks translated from the PLC language.
 /// </summary>
 public class Main
 {
@@ -28,4 +29,23 @@ public class Main
         }
     }
 
+    /// <summary>
+    /// Creates a block of type T: each VAR_GLOBAL constant takes its attribute's value, and each
+    /// VAR_FB field gets a new block set up the same way. It does not coldstart the block.
+    /// </summary>
+    public static T __create<T>() => (T)__create(typeof(T));
+
+    static object __create(Type type)
+    {
+        var block = Activator.CreateInstance(type);
+        foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance))
+        {
+            var attribute = field.GetCustomAttribute<__FieldAttribute>();
+            if (attribute?.Type == __FieldType.VAR_GLOBAL)
+                field.SetValue(block, Convert.ChangeType(attribute.Value, field.FieldType));
+            else if (attribute?.Type == __FieldType.VAR_FB)
+                field.SetValue(block, __create(field.FieldType));
+        }
+        return block;
+    }
 }
