@@ -10,6 +10,13 @@ public class BlockTests
         return block;
     }
 
+    static (byte, short, byte) PutDrive(short axis, byte status)
+    {
+        SF_oS_PROFILE_BasicStatCtrl.Objects[(1, axis, 7)] = status;
+        SF_oS_PROFILE_BasicStatCtrl.Objects[(1, axis, 6)] = 0x00;
+        return (1, axis, 6);
+    }
+
     [Fact]
     public void ColdstartThenCycleWithoutAxisGivesProfileError()
     {
@@ -25,4 +32,40 @@ public class BlockTests
         Assert.Equal(0xC001, block.DiagCode);
     }
 
+    [Fact]
+    public void CycleMapsControlInputsAndStatusBits()
+    {
+        var control = PutDrive(11, 0xC5);
+        var block = Start();
+        block.Activate = true;
+        block.S_AxisID = 11;
+        block.S_Control_Homing = block.S_Control_SLP = block.S_Control_SwitchHomingMode = true;
+        block.__SF_oS_MOTION_AbsPos_BR();
+
+        Assert.True(block.Ready);
+        Assert.False(block.Error);
+        Assert.Equal(0x8000, block.DiagCode);
+        Assert.Equal(new[] { true, false, true, false, false, true, true },
+            new[] { block.S_Status_EncStatus2, block.S_Status_Homing, block.S_Status_ReqHomingOk, block.S_Status_SLP,
+                block.S_Status_SMP, block.S_Status_RSPValid, block.S_Status_SetPosAlive });
+        Assert.Equal(0x4A, SF_oS_PROFILE_BasicStatCtrl.Objects[control]);
+    }
+
+    [Fact]
+    public void ActivateOffIsIdleAndWritesNothing()
+    {
+        var control = PutDrive(12, 0xFF);
+        var block = Start();
+        block.Activate = true;
+        block.S_AxisID = 12;
+        block.S_Control_Homing = true;
+        block.__SF_oS_MOTION_AbsPos_BR();
+
+        block.Activate = false;
+        block.S_Control_RefSwitch = true;
+        block.__SF_oS_MOTION_AbsPos_BR();
+        Assert.False(block.Ready || block.Error || block.S_Status_Homing);
+        Assert.Equal(0x0000, block.DiagCode);
+        Assert.Equal(0x02, SF_oS_PROFILE_BasicStatCtrl.Objects[control]);
+    }
 }
