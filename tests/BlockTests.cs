@@ -10,10 +10,14 @@ public class BlockTests
         return block;
     }
 
-    static (byte, short, byte) PutDrive(short axis, byte status)
+    // Puts a drive at the axis, then starts a block activated on it; returns the drive's control object.
+    static (byte, short, byte) StartOnDrive(short axis, byte status, out SF_oS_MOTION_AbsPos_BR block)
     {
         SF_oS_PROFILE_BasicStatCtrl.Objects[(1, axis, 7)] = status;
         SF_oS_PROFILE_BasicStatCtrl.Objects[(1, axis, 6)] = 0x00;
+        block = Start();
+        block.Activate = true;
+        block.S_AxisID = axis;
         return (1, axis, 6);
     }
 
@@ -35,10 +39,7 @@ public class BlockTests
     [Fact]
     public void CycleMapsControlInputsAndStatusBits()
     {
-        var control = PutDrive(11, 0xC5);
-        var block = Start();
-        block.Activate = true;
-        block.S_AxisID = 11;
+        var control = StartOnDrive(11, 0xC5, out var block);
         block.S_Control_Homing = block.S_Control_SLP = block.S_Control_SwitchHomingMode = true;
         block.__SF_oS_MOTION_AbsPos_BR();
 
@@ -54,10 +55,7 @@ public class BlockTests
     [Fact]
     public void ActivateOffIsIdleAndWritesNothing()
     {
-        var control = PutDrive(12, 0xFF);
-        var block = Start();
-        block.Activate = true;
-        block.S_AxisID = 12;
+        var control = StartOnDrive(12, 0xFF, out var block);
         block.S_Control_Homing = true;
         block.__SF_oS_MOTION_AbsPos_BR();
 
