@@ -3,9 +3,9 @@
 using System;
 
 const short axis = 3;
-var control = ((byte)1, axis, (byte)6);
+(byte, short, byte) control = (1, axis, 6);
 SF_oS_PROFILE_BasicStatCtrl.Objects[control] = 0x00;
-SF_oS_PROFILE_BasicStatCtrl.Objects[((byte)1, axis, (byte)7)] = 0xC5;
+SF_oS_PROFILE_BasicStatCtrl.Objects[(1, axis, 7)] = 0xC5;
 
 var block = Main.__create<SF_oS_MOTION_AbsPos_BR>();
 block.__coldstart();
