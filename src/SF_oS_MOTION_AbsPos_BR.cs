@@ -53,7 +53,7 @@ public class SF_oS_MOTION_AbsPos_BR
     public static byte __CONST_SAFEBYTE_6 ;
     [Main.__FieldAttribute(Main.__FieldType.VAR_GLOBAL, 7, 0, 0, false)]
     public static byte __CONST_SAFEBYTE_7 ;
-    [Main.__FieldAttribute(Main.__FieldType.VAR_GLOBAL, (-1), 0, 0, false)]
+    [Main.__FieldAttribute(Main.__FieldType.VAR_GLOBAL, -1, 0, 0, false)]
     public static short __CONST_INT_M1 ;
     [Main.__FieldAttribute(Main.__FieldType.VAR_GLOBAL, 0, 0, 0, false)]
     public static ushort __CONST_WORD_0 ;
